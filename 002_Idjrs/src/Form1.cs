@@ -45,7 +45,10 @@ namespace Időjárás
 
         private void idobtn_Click(object sender, EventArgs e)
         {
-
+            var q = from x in elorejelzesek
+                    where x.Datum.Date == időpontset.Value.Date
+                    select x;
+            listBox1.DataSource = q.ToList();
         }
         void Print(IEnumerable list)
         {
