@@ -10,8 +10,7 @@ namespace AttributeDll
         [LastModified("Implemented", "2011.10.25. 11:08")]
         public long Add(int first, int second)
         {
-            // Both ints are added as int, so overflow wraps before widening to long.
-            return first + second;
+            return (long)first + second;
         }
 
         [LastModified("Created and implemented", "2011.10.25. 11:09")]
