@@ -19,14 +19,14 @@ namespace Időjárás
             // today.
             for (int i = 0; i < 10; i++)
             {
-                foreach (Regiok rgio in Enum.GetValues(typeof(Regiok)))
+                foreach (Regiok regio in Enum.GetValues(typeof(Regiok)))
                 {
                     // Random.Next excludes its upper bound, so the minimum is 5 to 19 and the
                     // maximum adds 0 to 14, never falling below the minimum.
                     int tempMIN = rnd.Next(5, 20);
                     // The sky condition is picked by casting a random index, which assumes
                     // Jellegek values run from zero without gaps.
-                    elorejelzesek.Add(new Elorejelzes(ma.AddDays(i), rgio, (Jellegek)rnd.Next(0, 
+                    elorejelzesek.Add(new Elorejelzes(ma.AddDays(i), regio, (Jellegek)rnd.Next(0, 
                         Enum.GetValues(typeof(Jellegek)).Length), tempMIN, tempMIN + rnd.Next(0, 15)));
                 }
             }
